@@ -196,10 +196,12 @@ namespace Gelcalc.Tests
 		}
 
 		[Fact]
-		public void NumberBoxesRejectOtherKeys()
+		public void NumberBoxesPromptAndRejectOtherKeys()
 		{
 			frmMain main = Gui.ShowMain();
 			TextBox rx = Gui.Find<TextBox>(main, "txtRx1RT");
+			rx.Focus();
+			Assert.Equal("Enter the Spec Rx value for the Right Eye", Gui.Find<StatusBar>(main, "sbFooter").Panels[0].Text);
 
 			Assert.True(Gui.KeyRejected(rx, 'a'));
 			Assert.False(Gui.KeyRejected(rx, '-'));

@@ -17,6 +17,9 @@ namespace Gelcalc.Tests
 			string mm = null, none = null;
 			Gui.WithDialog<frmDiop2Mm>(form =>
 			{
+				Gui.Find<TextBox>(form, "txtDiop").Focus();
+				Assert.Equal("Enter the K Reading in Dioptres", Gui.Find<StatusBar>(form, "sbFooter").Panels[0].Text);
+				Assert.True(Gui.KeyRejected(Gui.Find<TextBox>(form, "txtDiop"), 'x'));
 				Gui.Type(form, "txtDiop", "43.00");
 				Gui.Click(form, "cmdCalc");
 				mm = Gui.Text(form, "txtMm");
