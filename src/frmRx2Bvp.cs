@@ -91,8 +91,8 @@ namespace Gelcalc
 			double axis = EntryValue(this.txtAx);
 			double vertexDist = EntryValue(this.txtVertexDist);
 
-			// The same rules as the soft lens power on the main form: minus cylinder, each
-			// meridian corrected for the vertex distance.
+			// Minus cylinder form, then each meridian is corrected for the vertex distance by
+			// Program.GetLensRx.
 			Program.TransposeLens(ref sphere, ref cyl, ref axis);
 			double bvpSphere = Program.GetLensRx(vertexDist, sphere);
 			double bvpCyl = Program.GetLensRx(vertexDist, sphere + cyl) - bvpSphere;

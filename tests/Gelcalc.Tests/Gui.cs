@@ -18,12 +18,13 @@ namespace Gelcalc.Tests
 	public class ProgramFolder : IDisposable
 	{
 		private static readonly string[] shipped = { "LensOrder.rdl", "GelcalcHelp.txt" };
+		private static readonly string testFolder = AppDomain.CurrentDomain.BaseDirectory.TrimEnd(Path.DirectorySeparatorChar);
 
 		public ProgramFolder()
 		{
-			string from = AppDomain.CurrentDomain.BaseDirectory.TrimEnd(Path.DirectorySeparatorChar);
-			foreach (string file in shipped)
-				File.Copy(Path.Combine(from, file), Path.Combine(Application.StartupPath, file), true);
+			if (Application.StartupPath != testFolder)
+				foreach (string file in shipped)
+					File.Copy(Path.Combine(testFolder, file), Path.Combine(Application.StartupPath, file), true);
 			ForgetPractice();
 		}
 
@@ -34,9 +35,9 @@ namespace Gelcalc.Tests
 
 		public void Dispose()
 		{
-			if (Application.StartupPath == AppDomain.CurrentDomain.BaseDirectory.TrimEnd(Path.DirectorySeparatorChar)) return;
-			foreach (string file in shipped)
-				File.Delete(Path.Combine(Application.StartupPath, file));
+			if (Application.StartupPath != testFolder)
+				foreach (string file in shipped)
+					File.Delete(Path.Combine(Application.StartupPath, file));
 			ForgetPractice();
 		}
 	}
