@@ -299,9 +299,6 @@ namespace Gelcalc
 			// In the example it is (1 + 1) / 2 = +1.
 			compPower = (sumPower - compCyl) / 2;
 
-			Program.RoundTo(compPower, 0.25);
-			Program.RoundTo(compCyl, 0.25);
-
 
 			if (zoneCyl != 0)
 			{
@@ -313,6 +310,11 @@ namespace Gelcalc
 					compAxis = compAxis + 180;
 				}
 			}
+
+			// The powers are rounded to 0.25 steps only now, so that the axis above is worked out
+			// from the exact sphere.
+			compPower = Program.RoundTo(compPower, 0.25);
+			compCyl = Program.RoundTo(compCyl, 0.25);
 
 			txtNewPower.Text = compPower.ToString("+0.00;-0.00");
 			txtNewCyl.Text = compCyl.ToString("+0.00;-0.00");

@@ -39,6 +39,8 @@ namespace Gelcalc
 				Application.EnableVisualStyles();
 				Application.DoEvents();
 				Application.Run(new frmMain());
+				// Keeps the mutex from being collected, and so released, while the program runs.
+				GC.KeepAlive(AppCheck);
 			} catch (Exception Ex) {
 
 				MsgBox(Ex.Message);

@@ -2218,10 +2218,11 @@ namespace Gelcalc
 		private void RunfrmOptions()
 		{
 			// Each call builds a new dialog. ShowDialog is modal, so only one is open at a time,
-			// and the field keeps the last one.
+			// and it is disposed once it closes.
 			this.frmOptions = new frmOptions();
 			this.frmOptions.StartPosition = FormStartPosition.CenterParent;
 			this.frmOptions.ShowDialog(this);
+			this.frmOptions.Dispose();
 		}
 		
 		/// <summary>
@@ -2237,6 +2238,7 @@ namespace Gelcalc
 			this.frmObCyl = new frmObCyl();
 			this.frmObCyl.StartPosition = FormStartPosition.CenterParent;
 			this.frmObCyl.ShowDialog(this);
+			this.frmObCyl.Dispose();
 		}
 
 		/// <summary>
@@ -2252,6 +2254,7 @@ namespace Gelcalc
 			this.frmDiop2Mm = new frmDiop2Mm();
 			this.frmDiop2Mm.StartPosition = FormStartPosition.CenterParent;
 			this.frmDiop2Mm.ShowDialog(this);
+			this.frmDiop2Mm.Dispose();
 		}
 		
 		/// <summary>
@@ -2267,6 +2270,7 @@ namespace Gelcalc
 			this.frmRx2Bvp = new frmRx2Bvp();
 			this.frmRx2Bvp.StartPosition = FormStartPosition.CenterParent;
 			this.frmRx2Bvp.ShowDialog(this);
+			this.frmRx2Bvp.Dispose();
 		}
 		
 		/// <summary>
@@ -2282,6 +2286,7 @@ namespace Gelcalc
 			this.frmAbout = new frmAbout();
 			this.frmAbout.StartPosition = FormStartPosition.CenterParent;
 			this.frmAbout.ShowDialog(this);
+			this.frmAbout.Dispose();
 		}
 
 		/// <summary>
@@ -2312,7 +2317,8 @@ namespace Gelcalc
 		{
 			// 1. Close all Child forms in the main Form
 			if (!(this.frmHelp == null)) this.frmHelp.Close();
-			// The other forms are shown modally, so only Help can still be open when this runs.
+			// The other forms are shown modally and disposed when they close, so only Help can
+			// still be open when this runs.
 			if (!(this.frmAbout == null)) this.frmAbout.Close();
 			if (!(this.frmDiop2Mm == null)) this.frmDiop2Mm.Close();
 			if (!(this.frmObCyl == null)) this.frmObCyl.Close();
@@ -2382,6 +2388,7 @@ namespace Gelcalc
 							// IsValid has already marked each bad box with an icon, and the form
 							// stays in entry mode.
 							Program.MsgBox(this,"Please correct the information entered before proceeding !");
+							this.ResumeLayout(true);
 							return;
 						}
 					
@@ -3479,11 +3486,11 @@ namespace Gelcalc
 					
 							// The columns of an unchecked eye are never set and stay DBNull.
 							Viewport = 0;
-							// Convert.ToInt16 throws on an axis with a decimal point or beyond the
-							// Int16 range. The catch at the end then shows the message, and no
-							// order opens.
+							// An axis with a decimal point is rounded to whole degrees. Convert.ToInt16
+							// throws on an axis beyond the Int16 range. The catch at the end then
+							// shows the message, and no order opens.
 							if (txtKAxRT.Text.Trim() != string.Empty) 
-								Viewport = Convert.ToInt16(txtKAxRT.Text);
+								Viewport = Convert.ToInt16(Convert.ToDouble(txtKAxRT.Text));
 							// The second K axis on the order is the first one turned by 90° and
 							// kept within 1 to 180. For example 120 gives 30, 90 gives 180, and a
 							// blank axis gives 90.
@@ -3520,7 +3527,7 @@ namespace Gelcalc
 					
 							Viewport = 0;
 							if (txtKAxLT.Text.Trim() != string.Empty) 
-								Viewport = Convert.ToInt16(txtKAxLT.Text);
+								Viewport = Convert.ToInt16(Convert.ToDouble(txtKAxLT.Text));
 							Viewport = Viewport + 90;
 							if (Viewport > 180) Viewport = Viewport - 180;
 				
@@ -3576,7 +3583,7 @@ namespace Gelcalc
 			catch (System.Exception errmsg)
 				{ 	
 					// Any failure while building the order ends here as a message, and no report
-					// is shown. A non-integer K axis is one such failure.
+					// is shown. A K axis beyond the Int16 range is one such failure.
 					Program.MsgBox(this, errmsg.Message);
 				}
 		}

@@ -500,8 +500,8 @@ namespace Gelcalc
 		{
 			switch (this.cmbCountry.SelectedIndex)
 			{
-				// Any other index, including "Overseas / Other", leaves the state controls and the
-				// city label exactly as the previous country set them.
+				// Any other index leaves the state controls and the city label exactly as the
+				// previous country set them.
 				default:
 					break;
 				case 0:		//Australia
@@ -511,6 +511,7 @@ namespace Gelcalc
 					lblCity.Text="C&ity";
 					break;
 				case 1:		//USA
+				case 2:		//Overseas / Other
 					cmbState.Visible=false;
 					lblState.Visible=false;
 					lblCity.Text="Stat&e / Country";
@@ -544,9 +545,9 @@ namespace Gelcalc
 		/// </summary>
 		private bool IsValidAccountNo()
 		{
-			// A blank account number is allowed. Otherwise it needs at least 4 characters and is
-			// not trimmed, so "123" fails while "" and "1234" pass.
-			if(txtAccountNo.Text != string.Empty && txtAccountNo.Text.Length < 4)
+			// A blank account number is allowed. Otherwise it needs at least 4 characters once
+			// trimmed, as it is saved, so "123" and "123 " fail while "" and "1234" pass.
+			if(txtAccountNo.Text.Trim() != string.Empty && txtAccountNo.Text.Trim().Length < 4)
 			{
 				errProvider.SetError(txtAccountNo,"Invalid Selleno Acccount No.");
 				return(false);
@@ -679,8 +680,8 @@ namespace Gelcalc
 				Program.sRow.PracticeNm=this.txtPracticeNm.Text.Trim();
 				Program.sRow.Address=this.txtAddress.Text.Trim();
 				Program.sRow.City=this.txtCity.Text.Trim();
-				// State is cleared first and filled only for Australia. Any other country saves an
-				// empty State, even though cmbState still holds a selection.
+				// State is cleared first and filled only for Australia, the only country that shows
+				// cmbState. Any other country saves an empty State.
 				Program.sRow.State=string.Empty;
 				Program.sRow.Country=this.cmbCountry.SelectedItem.ToString();
 				if(cmbCountry.SelectedIndex==0) Program.sRow.State=this.cmbState.SelectedItem.ToString();

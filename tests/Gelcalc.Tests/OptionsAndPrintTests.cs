@@ -164,7 +164,7 @@ namespace Gelcalc.Tests
 		}
 
 		[Fact]
-		public void PrintNeedsAPatientNameAndAWholeKAxis()
+		public void PrintNeedsAPatientNameAndTakesADecimalKAxis()
 		{
 			frmMain main = CalculatedSoftLens();
 			Register(main, "Australia");
@@ -174,8 +174,7 @@ namespace Gelcalc.Tests
 
 			Gui.Type(main, "txtPatient", "Jane Citizen");
 			Gui.Type(main, "txtKAxRT", "12.5");
-			string message = Gui.MessageFrom(() => Assert.Null(PrintedOrder(main)));
-			Assert.NotNull(message);
+			Assert.Contains("K Readings  7.80 () x 12.5 / 7.60 () x 102  ", PrintedOrder(main));
 			Assert.Equal("", Gui.ErrorOn(main, "txtPatient"));
 			main.Close();
 		}

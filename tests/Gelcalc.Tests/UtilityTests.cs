@@ -72,7 +72,8 @@ namespace Gelcalc.Tests
 				result = new[] { Gui.Text(form, "txtNewPower"), Gui.Text(form, "txtNewCyl"), Gui.Text(form, "txtNewAxis") };
 			}, () => Gui.Menu(main, "mnuUtilities3"));
 
-			Assert.Equal(new[] { "-1.63", "-1.73", "45" }, result);
+			// -1.634 / -1.732 x 45, rounded to 0.25 steps after the axis is worked out.
+			Assert.Equal(new[] { "-1.75", "-1.75", "45" }, result);
 			main.Close();
 		}
 
