@@ -224,14 +224,14 @@ namespace Gelcalc
 
 		private void cmdCalc_Click(object sender, EventArgs e)
 		{
-			double zonePower = 0;
-			double zoneCyl = 0;
+			double horizPower = 0;
+			double torsionPower = 0;
 
-			double eyepiecePower = 0;
+			double vertPower = 0;
 			double compPower = 0;
 
 			double sumPower = 0;
-			double sumCyl = 0;
+			double determinant = 0;
 			double compCyl = 0;
 			double compAxis = 0;
 
@@ -277,34 +277,34 @@ namespace Gelcalc
 
 
 
-			// The two lenses are added as power matrices: zonePower and eyepiecePower are the
-			// diagonal terms, and zoneCyl is the negated off-diagonal term. With original +1.00 /
-			// -1.00 x 90 and a zero over-refraction, zonePower is 0, eyepiecePower is 1 and
-			// zoneCyl is about 0.
-			zonePower = orgPower + (orgCyl * Math.Pow(Math.Sin(orgAxis), 2)) + ovrPower + (ovrCyl * Math.Pow(Math.Sin(ovrAxis), 2));
-			zoneCyl = -orgCyl * Math.Sin(orgAxis) * Math.Cos(orgAxis) - ovrCyl * Math.Sin(ovrAxis) * Math.Cos(ovrAxis);
+			// The two lenses are added as power matrices: horizPower and vertPower are the
+			// diagonal terms, and torsionPower is the off-diagonal term. With original +1.00 /
+			// -1.00 x 90 and a zero over-refraction, horizPower is 0, vertPower is 1 and
+			// torsionPower is about 0.
+			horizPower = orgPower + (orgCyl * Math.Pow(Math.Sin(orgAxis), 2)) + ovrPower + (ovrCyl * Math.Pow(Math.Sin(ovrAxis), 2));
+			torsionPower = -orgCyl * Math.Sin(orgAxis) * Math.Cos(orgAxis) - ovrCyl * Math.Sin(ovrAxis) * Math.Cos(ovrAxis);
 
-			eyepiecePower = orgPower + (orgCyl * Math.Pow(Math.Cos(orgAxis), 2)) + ovrPower + (ovrCyl * Math.Pow(Math.Cos(ovrAxis), 2));
+			vertPower = orgPower + (orgCyl * Math.Pow(Math.Cos(orgAxis), 2)) + ovrPower + (ovrCyl * Math.Pow(Math.Cos(ovrAxis), 2));
 
-			// sumPower is the trace and sumCyl is the determinant of the combined matrix. In the
-			// example these are 1 and 0.
-			sumPower = zonePower + eyepiecePower;
-			sumCyl = zonePower * eyepiecePower - Math.Pow(zoneCyl, 2);
-			// Under the root is (zonePower - eyepiecePower)^2 + 4*zoneCyl^2, which is never
+			// sumPower is the trace of the combined matrix, and determinant its determinant. In
+			// the example these are 1 and 0.
+			sumPower = horizPower + vertPower;
+			determinant = horizPower * vertPower - Math.Pow(torsionPower, 2);
+			// Under the root is (horizPower - vertPower)^2 + 4*torsionPower^2, which is never
 			// negative in exact arithmetic. The minus sign gives the result in minus-cylinder
 			// form. In the example compCyl is -1.
-			compCyl = -Math.Sqrt(Math.Pow(sumPower, 2) - 4 * sumCyl);
+			compCyl = -Math.Sqrt(Math.Pow(sumPower, 2) - 4 * determinant);
 
 			// This is the larger principal power, the sphere that goes with a negative cylinder.
 			// In the example it is (1 + 1) / 2 = +1.
 			compPower = (sumPower - compCyl) / 2;
 
 
-			if (zoneCyl != 0)
+			if (torsionPower != 0)
 			{
 				// Math.Atan returns -90 to +90 degrees, and adding 180 brings negative axes into 0
-				// to 180. When zoneCyl is exactly 0 this block is skipped and the axis stays 0.
-				compAxis = 180 * Math.Atan((compPower - zonePower) / zoneCyl) / Math.PI;
+				// to 180. When torsionPower is exactly 0 this block is skipped and the axis stays 0.
+				compAxis = 180 * Math.Atan((compPower - horizPower) / torsionPower) / Math.PI;
 				if (compAxis < 0)
 				{
 					compAxis = compAxis + 180;
