@@ -2519,8 +2519,8 @@ namespace Gelcalc
 			{
 
 			// 1. Initial Variables
-			bool el_RT = true;
-			bool el_LT = true;
+			bool valid_RT = true;
+			bool valid_LT = true;
 			double curSphere = 0;
 			double curCyl = 0;
 			double curAx = 0;
@@ -2544,7 +2544,7 @@ namespace Gelcalc
 									// A checked eye needs a sphere. When blanks are not ignored,
 									// an empty sphere box fails here.
 									errProvider.SetError(txtRx1RT, "Invalid Spec Rx value(s)");
-									el_RT = false;
+									valid_RT = false;
 								}
 							else
 								curSphere = Convert.ToDouble(txtRx1RT.Text.ToString());
@@ -2559,7 +2559,7 @@ namespace Gelcalc
 											// and step E clears that box along with the sphere
 											// box.
 											errProvider.SetError(txtAxRT, "Invalid Cyl value(s)");
-											el_RT = false;
+											valid_RT = false;
 										}
 									else
 											curCyl = Convert.ToDouble(txtCylRT.Text.ToString());
@@ -2568,7 +2568,7 @@ namespace Gelcalc
 									if (!(Program.IsNumeric(txtAxRT.Text)))
 										{
 											errProvider.SetError(txtAxRT, "Invalid Axis value(s)");
-											el_RT = false;
+											valid_RT = false;
 										}
 									else
 											curAx = Convert.ToDouble(txtAxRT.Text.ToString());
@@ -2578,7 +2578,7 @@ namespace Gelcalc
 									txtAxRT.Text = String.Empty;
 							
 							// E. Reset Flags
-							if (el_RT)
+							if (valid_RT)
 								{
 									errProvider.SetError(txtRx1RT, String.Empty);
 									errProvider.SetError(txtAxRT, String.Empty);
@@ -2622,7 +2622,7 @@ namespace Gelcalc
 							if (!(Program.IsNumeric(txtRx1LT.Text)))
 								{
 									errProvider.SetError(txtRx1LT, "Invalid Spec Rx value(s)");
-									el_LT = false;
+									valid_LT = false;
 								}
 							else
 								curSphere = Convert.ToDouble(txtRx1LT.Text.ToString());
@@ -2634,7 +2634,7 @@ namespace Gelcalc
 									if (!(Program.IsNumeric(txtCylLT.Text)))
 										{
 											errProvider.SetError(txtAxLT, "Invalid Cyl value(s)");
-											el_LT = false;
+											valid_LT = false;
 										}
 									else
 											curCyl = Convert.ToDouble(txtCylLT.Text.ToString());
@@ -2643,7 +2643,7 @@ namespace Gelcalc
 									if (!(Program.IsNumeric(txtAxLT.Text)))
 										{
 											errProvider.SetError(txtAxLT, "Invalid Axis value(s)");
-											el_LT = false;
+											valid_LT = false;
 										}
 									else
 											curAx = Convert.ToDouble(txtAxLT.Text.ToString());
@@ -2653,7 +2653,7 @@ namespace Gelcalc
 									txtAxLT.Text = String.Empty;
 							
 							// E. Reset Flags
-							if (el_LT)
+							if (valid_LT)
 								{
 									errProvider.SetError(txtRx1LT, String.Empty);
 									errProvider.SetError(txtAxLT, String.Empty);
@@ -2673,7 +2673,7 @@ namespace Gelcalc
 						}
 
 			// 5. Return true / false based on values returned from both Eye Processing loops. If either fails returns false
-				if (el_RT && el_LT)
+				if (valid_RT && valid_LT)
 						return true;
 				else
 						return false;
@@ -2706,8 +2706,8 @@ namespace Gelcalc
 		private bool IsValidKReadings(bool IgnoreBlanks)
 			{
 			// 1. Initial Flags
-			bool el_RT = true;
-			bool el_LT = true;
+			bool valid_RT = true;
+			bool valid_LT = true;
 			
 			// 2. Check based on Eye selection via checkboxes
 				if (chkEyeRT.Checked)
@@ -2724,25 +2724,25 @@ namespace Gelcalc
 								// The K1 and K axis errors both sit on the dioptre side box. The
 								// axis value has no range check.
 								errProvider.SetError(txtKRDiop1RT, "Invalid K Reading(s)");
-								el_RT = false;
+								valid_RT = false;
 							}
 
 						// C. K Axis
 						if (!(Program.IsNumeric(txtKAxRT.Text)))
 							{
 								errProvider.SetError(txtKRDiop1RT, "Invalid K Reading(s)");
-								el_RT = false;
+								valid_RT = false;
 							}
 				
 						// D. K Reading
 						if (!(Program.IsNumeric(txtKR2RT.Text)))
 							{
 								errProvider.SetError(txtKR2RT, "Invalid K Reading(s)");
-								el_RT = false;
+								valid_RT = false;
 							}	
 								
 						// E. Error free - reset prompts							
-						if (el_RT)
+						if (valid_RT)
 							{
 								errProvider.SetError(txtKR1RT , String.Empty);
 								errProvider.SetError(txtKR2RT , String.Empty);
@@ -2764,22 +2764,22 @@ namespace Gelcalc
 						if (!(Program.IsNumeric(txtKR1LT.Text)))
 							{
 								errProvider.SetError(txtKRDiop1LT, "Invalid K Reading(s)");
-								el_LT = false;
+								valid_LT = false;
 							}
 				
 						if (!(Program.IsNumeric(txtKAxLT.Text)))
 							{
 								errProvider.SetError(txtKRDiop1LT, "Invalid K Reading(s)");
-								el_LT = false;
+								valid_LT = false;
 							}
 				
 						if (!(Program.IsNumeric(txtKR2LT.Text)))
 							{
 								errProvider.SetError(txtKR2LT, "Invalid K Reading(s)");
-								el_LT = false;
+								valid_LT = false;
 							}
 
-						if (el_LT)
+						if (valid_LT)
 							{
 								errProvider.SetError(txtKR1LT , String.Empty);
 								errProvider.SetError(txtKR2LT , String.Empty);
@@ -2790,7 +2790,7 @@ namespace Gelcalc
 					}
 				
 				// 2. Return true / false based on values returned from both Eye Processing loops. If either fails returns false
-				if (el_RT && el_LT)
+				if (valid_RT && valid_LT)
 						return true;
 				else
 						return false;	
@@ -3403,8 +3403,8 @@ namespace Gelcalc
 			// 1. Data Declarations
 			System.Data.DataTable myDataTable;
 			System.Data.DataRow myDataRow;
-			string stHTMLCoded = string.Empty;
-			int Viewport = 0;
+			string strText = string.Empty;
+			int KAx_2 = 0;
 						
 			try
 				{
@@ -3476,28 +3476,28 @@ namespace Gelcalc
 								{
 									// Soft orders print the material and the tint. RGP orders
 									// print the material plus the design, with an empty tint.
-									stHTMLCoded = this.cmbMaterialRT.SelectedItem.ToString();
+									strText = this.cmbMaterialRT.SelectedItem.ToString();
 									myDataRow["Tint_RT"] = this.cmbTintRT.SelectedItem.ToString();}
 							else
 								{
-									stHTMLCoded = this.cmbMaterialRT.SelectedItem.ToString() + " " + this.cmbDesignRT.SelectedItem.ToString();
+									strText = this.cmbMaterialRT.SelectedItem.ToString() + " " + this.cmbDesignRT.SelectedItem.ToString();
 									myDataRow["Tint_RT"] = string.Empty;
 								}
 					
 							// The columns of an unchecked eye are never set and stay DBNull.
-							Viewport = 0;
+							KAx_2 = 0;
 							// An axis with a decimal point is rounded to whole degrees. Convert.ToInt16
 							// throws on an axis beyond the Int16 range. The catch at the end then
 							// shows the message, and no order opens.
 							if (txtKAxRT.Text.Trim() != string.Empty) 
-								Viewport = Convert.ToInt16(Convert.ToDouble(txtKAxRT.Text));
+								KAx_2 = Convert.ToInt16(Convert.ToDouble(txtKAxRT.Text));
 							// The second K axis on the order is the first one turned by 90° and
 							// kept within 1 to 180. For example 120 gives 30, 90 gives 180, and a
 							// blank axis gives 90.
-							Viewport = Viewport + 90;
-							if (Viewport > 180) Viewport = Viewport - 180;
+							KAx_2 = KAx_2 + 90;
+							if (KAx_2 > 180) KAx_2 = KAx_2 - 180;
 				
-							myDataRow["Material_RT"] = stHTMLCoded;   
+							myDataRow["Material_RT"] = strText;   
 							myDataRow["BaseCurve_RT"] = this.txtBCRT.Text.Trim();
 							myDataRow["Dia_RT"] = this.txtDiaRT.Text.Trim();
 							myDataRow["Rx_RT"] =  this.txtPowerRT.Text.Trim();
@@ -3508,39 +3508,39 @@ namespace Gelcalc
 							if (this.txtAxRT.Text.Trim() != string.Empty) myDataRow["SpecRx_RT"] = myDataRow["SpecRx_RT"] + " x " + this.txtAxRT.Text.Trim() ;
 							// K readings print as "K1 (dioptre box) x axis / K2 (dioptre box) x
 							// axis+90".
-							stHTMLCoded = txtKR1RT.Text.Trim() + " (" + this.txtKRDiop1RT.Text.Trim() + ") x " + this.txtKAxRT.Text.Trim();
-							stHTMLCoded = stHTMLCoded + " / " + txtKR2RT.Text.Trim() + " (" + this.txtKRDiop2RT.Text.Trim() + ") x " + Viewport.ToString();
-							myDataRow["KReadings_RT"] = stHTMLCoded;  
+							strText = txtKR1RT.Text.Trim() + " (" + this.txtKRDiop1RT.Text.Trim() + ") x " + this.txtKAxRT.Text.Trim();
+							strText = strText + " / " + txtKR2RT.Text.Trim() + " (" + this.txtKRDiop2RT.Text.Trim() + ") x " + KAx_2.ToString();
+							myDataRow["KReadings_RT"] = strText;  
 						}
 					
 					if (chkEyeLT.Checked)
 						{
 							if (cmbLensType.SelectedIndex == 0)
 								{
-									stHTMLCoded = this.cmbMaterialLT.SelectedItem.ToString();
+									strText = this.cmbMaterialLT.SelectedItem.ToString();
 									myDataRow["Tint_LT"] = this.cmbTintLT.SelectedItem.ToString();}
 							else
 								{
-									stHTMLCoded = this.cmbMaterialLT.SelectedItem.ToString() + " " + this.cmbDesignLT.SelectedItem.ToString();
+									strText = this.cmbMaterialLT.SelectedItem.ToString() + " " + this.cmbDesignLT.SelectedItem.ToString();
 									myDataRow["Tint_LT"] = string.Empty;
 								}
 					
-							Viewport = 0;
+							KAx_2 = 0;
 							if (txtKAxLT.Text.Trim() != string.Empty) 
-								Viewport = Convert.ToInt16(Convert.ToDouble(txtKAxLT.Text));
-							Viewport = Viewport + 90;
-							if (Viewport > 180) Viewport = Viewport - 180;
+								KAx_2 = Convert.ToInt16(Convert.ToDouble(txtKAxLT.Text));
+							KAx_2 = KAx_2 + 90;
+							if (KAx_2 > 180) KAx_2 = KAx_2 - 180;
 				
-							myDataRow["Material_LT"] = stHTMLCoded;   
+							myDataRow["Material_LT"] = strText;   
 							myDataRow["BaseCurve_LT"] = this.txtBCLT.Text.Trim();
 							myDataRow["Dia_LT"] = this.txtDiaLT.Text.Trim();
 							myDataRow["Rx_LT"] =  this.txtPowerLT.Text.Trim();
 							myDataRow["SpecRx_LT"] = this.txtRx1LT.Text.Trim();  
 							if (this.txtCylLT.Text.Trim() != string.Empty) myDataRow["SpecRx_LT"] = myDataRow["SpecRx_LT"] + " / " + this.txtCylLT.Text.Trim() ;
 							if (this.txtAxLT.Text.Trim() != string.Empty) myDataRow["SpecRx_LT"] = myDataRow["SpecRx_LT"] + " x " + this.txtAxLT.Text.Trim() ;
-							stHTMLCoded = txtKR1LT.Text.Trim() + " (" + this.txtKRDiop1LT.Text.Trim() + ") x " + this.txtKAxLT.Text.Trim();
-							stHTMLCoded = stHTMLCoded + " / " + txtKR2LT.Text.Trim() + " (" + this.txtKRDiop2LT.Text.Trim() + ") x " + Viewport.ToString();
-							myDataRow["KReadings_LT"] = stHTMLCoded;  
+							strText = txtKR1LT.Text.Trim() + " (" + this.txtKRDiop1LT.Text.Trim() + ") x " + this.txtKAxLT.Text.Trim();
+							strText = strText + " / " + txtKR2LT.Text.Trim() + " (" + this.txtKRDiop2LT.Text.Trim() + ") x " + KAx_2.ToString();
+							myDataRow["KReadings_LT"] = strText;  
 						}
 					
 					myDataRow["SplInstr"] = this.txtSplInstr.Text.Trim();
@@ -3562,23 +3562,23 @@ namespace Gelcalc
 							// other than these two, uses the default block.
 							case "USA":
 								{
-									stHTMLCoded = "strAddress=100 Sample Road Suite 1" + System.Environment.NewLine + "Exampleton, CT 00000" + System.Environment.NewLine + "USA" + System.Environment.NewLine + "Ph 555 0100&strFax=555 0101";
+									strText = "strAddress=100 Sample Road Suite 1" + System.Environment.NewLine + "Exampleton, CT 00000" + System.Environment.NewLine + "USA" + System.Environment.NewLine + "Ph 555 0100&strFax=555 0101";
 									break;
 								}
 							case "Australia":
 								{
-									stHTMLCoded = "strAddress=1 Sample Street" + System.Environment.NewLine + "Example Park" + System.Environment.NewLine + "Sampleton, WA 0000" + System.Environment.NewLine + "Australia&strFax=555 0102";
+									strText = "strAddress=1 Sample Street" + System.Environment.NewLine + "Example Park" + System.Environment.NewLine + "Sampleton, WA 0000" + System.Environment.NewLine + "Australia&strFax=555 0102";
 									break;
 								}
 							default:
 								{
-									stHTMLCoded = "strAddress=Selleno Laboratories" + System.Environment.NewLine + "1 Sample Street" + System.Environment.NewLine + "Example Park" + System.Environment.NewLine + "Sampleton, WA 0000" + System.Environment.NewLine + "Australia&strFax=555 0102";
+									strText = "strAddress=Selleno Laboratories" + System.Environment.NewLine + "1 Sample Street" + System.Environment.NewLine + "Example Park" + System.Environment.NewLine + "Sampleton, WA 0000" + System.Environment.NewLine + "Australia&strFax=555 0102";
 									break;
 								}
 						}
 					
 					// C. Set up Report Name & Parameters
-					this.frmRDLView.InitRDLViewer("LensOrder.rdl", stHTMLCoded, ref myDataTable);
+					this.frmRDLView.InitRDLViewer("LensOrder.rdl", strText, ref myDataTable);
 				}
 			catch (System.Exception errmsg)
 				{ 	

@@ -588,13 +588,13 @@ namespace Gelcalc
 		/// <param name="e"></param>
 		private void txtEmail_Validating(object sender, System.ComponentModel.CancelEventArgs e)
 		{
-			IsVaildEmail();
+			IsValidEmail();
 		}
 
 		/// <summary>
-		/// IsVaildEmail - make sure the email address is valid (or blank)
+		/// IsValidEmail - make sure the email address is valid (or blank)
 		/// </summary>
-		private bool IsVaildEmail()
+		private bool IsValidEmail()
 		{
 			// The text is trimmed before checking, so surrounding spaces alone never make an
 			// address invalid.
@@ -672,7 +672,7 @@ namespace Gelcalc
 			// The && chain stops at the first failed check. Later fields are not re-checked, so
 			// their error icons are left as they were until that field is validated again.
 			valid=valid && IsValidPracticeNm();
-			valid=valid && IsVaildEmail();
+			valid=valid && IsValidEmail();
 			valid=valid && IsValidPhone();
 			if(valid)
 			{											//if all controls pass validation
