@@ -149,9 +149,9 @@ namespace Gelcalc
 			// Resetting to 0 first means empty or non-numeric text is shown as +0.00 and stored as
 			// 0.
 			orgPower = 0;
-			if (Program.IsNumeric(txtSender.Text.ToString()) == true)
+			if (Program.IsNumeric(txtSender.Text) == true)
 			{
-				orgPower = Convert.ToDouble(txtSender.Text.ToString());
+				orgPower = Convert.ToDouble(txtSender.Text);
 			}
 			// Both sections force a sign and two decimals, so 1.5 shows "+1.50" and zero shows
 			// "+0.00".
@@ -163,9 +163,9 @@ namespace Gelcalc
 			TextBox txtSender = (TextBox)sender;
 
 			orgCyl = 0;
-			if (Program.IsNumeric(txtSender.Text.ToString()) == true)
+			if (Program.IsNumeric(txtSender.Text) == true)
 			{
-				orgCyl = Convert.ToDouble(txtSender.Text.ToString());
+				orgCyl = Convert.ToDouble(txtSender.Text);
 			}
 			txtSender.Text = orgCyl.ToString("+0.00;-0.00");
 		}		// private void txtOrgCyl_Leave
@@ -175,9 +175,9 @@ namespace Gelcalc
 			TextBox txtSender = (TextBox)sender;
 
 			orgAxis = 0;
-			if (Program.IsNumeric(txtSender.Text.ToString()) == true)
+			if (Program.IsNumeric(txtSender.Text) == true)
 			{
-				orgAxis = Convert.ToDouble(txtSender.Text.ToString());
+				orgAxis = Convert.ToDouble(txtSender.Text);
 			}
 			// Axes are shown as whole degrees, so 45.6 shows "46".
 			txtSender.Text = orgAxis.ToString("0;-0");
@@ -189,9 +189,9 @@ namespace Gelcalc
 			TextBox txtSender = (TextBox)sender;
 
 			ovrPower = 0;
-			if (Program.IsNumeric(txtSender.Text.ToString()) == true)
+			if (Program.IsNumeric(txtSender.Text) == true)
 			{
-				ovrPower = Convert.ToDouble(txtSender.Text.ToString());
+				ovrPower = Convert.ToDouble(txtSender.Text);
 			}
 			txtSender.Text = ovrPower.ToString("+0.00;-0.00");
 		}		// private void txtOvrPower_Leave
@@ -201,9 +201,9 @@ namespace Gelcalc
 			TextBox txtSender = (TextBox)sender;
 
 			ovrCyl = 0;
-			if (Program.IsNumeric(txtSender.Text.ToString()) == true)
+			if (Program.IsNumeric(txtSender.Text) == true)
 			{
-				ovrCyl = Convert.ToDouble(txtSender.Text.ToString());
+				ovrCyl = Convert.ToDouble(txtSender.Text);
 			}
 			txtSender.Text = ovrCyl.ToString("+0.00;-0.00");
 		}		// private void txtOvrCyl_Leave
@@ -213,9 +213,9 @@ namespace Gelcalc
 			TextBox txtSender = (TextBox)sender;
 
 			ovrAxis = 0;
-			if (Program.IsNumeric(txtSender.Text.ToString()) == true)
+			if (Program.IsNumeric(txtSender.Text) == true)
 			{
-				ovrAxis = Convert.ToDouble(txtSender.Text.ToString());
+				ovrAxis = Convert.ToDouble(txtSender.Text);
 			}
 			txtSender.Text = ovrAxis.ToString("0;-0");
 		}		// private void txtOvrAxis_Leave
@@ -240,17 +240,17 @@ namespace Gelcalc
 			// the field's previous value.
 			if (Program.IsNumeric(this.txtOrgPower.Text.Trim()) == true)
 			{
-				orgPower = Convert.ToDouble(this.txtOrgPower.Text.ToString());
+				orgPower = Convert.ToDouble(this.txtOrgPower.Text);
 			}
 
 			if (Program.IsNumeric(this.txtOrgCyl.Text.Trim()) == true)
 			{
-				orgCyl = Convert.ToDouble(this.txtOrgCyl.Text.ToString());
+				orgCyl = Convert.ToDouble(this.txtOrgCyl.Text);
 			}
 
 			if (Program.IsNumeric(this.txtOrgAxis.Text.Trim()) == true)
 			{
-				orgAxis = Convert.ToDouble(this.txtOrgAxis.Text.ToString());
+				orgAxis = Convert.ToDouble(this.txtOrgAxis.Text);
 			}
 
 			// Math.Sin and Math.Cos take radians, so 90 becomes about 1.5708. The field holds
@@ -260,17 +260,17 @@ namespace Gelcalc
 
 			if (Program.IsNumeric(this.txtOvrPower.Text.Trim()) == true)
 			{
-				ovrPower = Convert.ToDouble(this.txtOvrPower.Text.ToString());
+				ovrPower = Convert.ToDouble(this.txtOvrPower.Text);
 			}
 
 			if (Program.IsNumeric(this.txtOvrCyl.Text.Trim()) == true)
 			{
-				ovrCyl = Convert.ToDouble(this.txtOvrCyl.Text.ToString());
+				ovrCyl = Convert.ToDouble(this.txtOvrCyl.Text);
 			}
 
 			if (Program.IsNumeric(this.txtOvrAxis.Text.Trim()) == true)
 			{
-				ovrAxis = Convert.ToDouble(this.txtOvrAxis.Text.ToString());
+				ovrAxis = Convert.ToDouble(this.txtOvrAxis.Text);
 			}
 
 			ovrAxis = (ovrAxis * Math.PI) / 180;

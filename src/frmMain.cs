@@ -1604,12 +1604,12 @@ namespace Gelcalc
 				TextBox tb = (TextBox) sender;
 
 			// 2. Perform the Formatting operation
-				if (Program.IsNumeric(tb.Text.ToString()))			
+				if (Program.IsNumeric(tb.Text))			
 					{
 						// Leave runs before Validating, so SpecRx_Validating sees the reformatted
 						// text. "+0.00;-0.00" always shows a sign: -2 becomes "-2.00", 1.5 becomes
 						// "+1.50" and 0 becomes "+0.00".
-						double nval = Convert.ToDouble(tb.Text.ToString());
+						double nval = Convert.ToDouble(tb.Text);
 						tb.Text = nval.ToString("+0.00;-0.00");
 					}
 		}
@@ -2024,8 +2024,8 @@ namespace Gelcalc
 			// 2. Get Numeric Value of entry
 				double nval = 0;
 				// Blank or non-numeric entries leave both boxes untouched.
-				if ((Program.IsNumeric(tb.Text.ToString())))		
-					nval = Convert.ToDouble(tb.Text.ToString());
+				if ((Program.IsNumeric(tb.Text)))		
+					nval = Convert.ToDouble(tb.Text);
 				else
 					return;
 
@@ -2126,7 +2126,7 @@ namespace Gelcalc
 				}
 				default :
 				{
-					Program.MsgBox(this, mnu.Text.ToString().Replace("&","") + " stub!");
+					Program.MsgBox(this, mnu.Text.Replace("&","") + " stub!");
 					break;
 				}
 			}
@@ -2166,7 +2166,7 @@ namespace Gelcalc
 				}
 				default :
 				{
-					Program.MsgBox(this, mnu.Text.ToString().Replace("&","") + " stub!");
+					Program.MsgBox(this, mnu.Text.Replace("&","") + " stub!");
 					break;
 				}
 			}
@@ -2201,7 +2201,7 @@ namespace Gelcalc
 				}
 				default :
 				{
-					Program.MsgBox(this, mnu.Text.ToString().Replace("&","") + " stub!");
+					Program.MsgBox(this, mnu.Text.Replace("&","") + " stub!");
 					break;
 				}
 			}
@@ -2364,7 +2364,7 @@ namespace Gelcalc
 			this.SuspendLayout();
 
 			// 2. Determine Intent
-			if (cmdCalc.Text.ToString() == "Calculate (F5)")
+			if (cmdCalc.Text == "Calculate (F5)")
 			
 				{
 					// 1. Should we Calculate - A) Based on Formatting Errors
@@ -2547,7 +2547,7 @@ namespace Gelcalc
 									valid_RT = false;
 								}
 							else
-								curSphere = Convert.ToDouble(txtRx1RT.Text.ToString());
+								curSphere = Convert.ToDouble(txtRx1RT.Text);
 							
 							// D. Cylinder / Axis processing
 							if (!(txtCylRT.Text == String.Empty))
@@ -2562,7 +2562,7 @@ namespace Gelcalc
 											valid_RT = false;
 										}
 									else
-											curCyl = Convert.ToDouble(txtCylRT.Text.ToString());
+											curCyl = Convert.ToDouble(txtCylRT.Text);
 									
 									// D2. Axis
 									if (!(Program.IsNumeric(txtAxRT.Text)))
@@ -2571,7 +2571,7 @@ namespace Gelcalc
 											valid_RT = false;
 										}
 									else
-											curAx = Convert.ToDouble(txtAxRT.Text.ToString());
+											curAx = Convert.ToDouble(txtAxRT.Text);
 								}
 							else
 									// If couldnt compute Cyl then reset Axis automatically to remove mistakes
@@ -2625,7 +2625,7 @@ namespace Gelcalc
 									valid_LT = false;
 								}
 							else
-								curSphere = Convert.ToDouble(txtRx1LT.Text.ToString());
+								curSphere = Convert.ToDouble(txtRx1LT.Text);
 							
 							// D. Cylinder / Axis processing
 							if (!(txtCylLT.Text == String.Empty))
@@ -2637,7 +2637,7 @@ namespace Gelcalc
 											valid_LT = false;
 										}
 									else
-											curCyl = Convert.ToDouble(txtCylLT.Text.ToString());
+											curCyl = Convert.ToDouble(txtCylLT.Text);
 									
 									// D2. Axis
 									if (!(Program.IsNumeric(txtAxLT.Text)))
@@ -2646,7 +2646,7 @@ namespace Gelcalc
 											valid_LT = false;
 										}
 									else
-											curAx = Convert.ToDouble(txtAxLT.Text.ToString());
+											curAx = Convert.ToDouble(txtAxLT.Text);
 								}
 							else
 									// If couldnt compute Cyl then reset Axis automatically to remove mistakes
@@ -2941,7 +2941,7 @@ namespace Gelcalc
 			bool Toric = false;
 			
 			// 2. Vertex Distance
-			VertexDist = Convert.ToDouble(txtVertexDist.Text.ToString());
+			VertexDist = Convert.ToDouble(txtVertexDist.Text);
 			
 			// 3. Init Cyl / Axis variable decalared ByRef
 			CylRx = 0;
@@ -2950,18 +2950,18 @@ namespace Gelcalc
 			Axis_1 = 0;
 			
 			// 4. Sphere
-			Rx = Convert.ToDouble(Rx1.Text.ToString());
+			Rx = Convert.ToDouble(Rx1.Text);
 			
 			// 5. Cyl / Axis - might not be available but gracefully so!
-			if (Program.IsNumeric(Cyl.Text)) CylRx = Convert.ToDouble(Cyl.Text.ToString());
-		    if (Program.IsNumeric(Ax.Text)) Axis_1 = Convert.ToDouble(Ax.Text.ToString());
+			if (Program.IsNumeric(Cyl.Text)) CylRx = Convert.ToDouble(Cyl.Text);
+		    if (Program.IsNumeric(Ax.Text)) Axis_1 = Convert.ToDouble(Ax.Text);
 		   	
 			// 6. K Readings (K Axis must be numeric as well)
-			KR_1 = Convert.ToDouble(KR1.Text.ToString());
-			KR_2 = Convert.ToDouble(KR2.Text.ToString());
+			KR_1 = Convert.ToDouble(KR1.Text);
+			KR_2 = Convert.ToDouble(KR2.Text);
 			// The converted value is discarded. The call throws on a non-numeric K axis, which
 			// IsValidKReadings has already ruled out for a checked eye.
-			Convert.ToDouble(KAx.Text.ToString());
+			Convert.ToDouble(KAx.Text);
 			    		
 			// 7. Init Flat Adjustment and Base Curve rounding dependent on lens material
 			switch (selectedMaterial)
@@ -3258,23 +3258,23 @@ namespace Gelcalc
 			Is_Toric = false;
 			
 			// 3. Vertex distance
-			VertexDist = Convert.ToDouble(txtVertexDist.Text.ToString());
+			VertexDist = Convert.ToDouble(txtVertexDist.Text);
 			
 			// 4. Init Passed By Ref Cyl variable
 			CylRx = 0;
 			Axis_1 = 0;
 			
 			// 5. Sphere
-			Rx = Convert.ToDouble(Rx1.Text.ToString());
+			Rx = Convert.ToDouble(Rx1.Text);
 			
 			// 6. Cyl / Axis - might not be available but gracefully so!
-			if (Program.IsNumeric(Cyl.Text)) CylRx = Convert.ToDouble(Cyl.Text.ToString());
-			if (Program.IsNumeric(Ax.Text)) Axis_1 = Convert.ToDouble(Ax.Text.ToString());
+			if (Program.IsNumeric(Cyl.Text)) CylRx = Convert.ToDouble(Cyl.Text);
+			if (Program.IsNumeric(Ax.Text)) Axis_1 = Convert.ToDouble(Ax.Text);
 		   	
 			// 7. K Readings
-			KR_1 = Convert.ToDouble(KR1.Text.ToString());
-			KR_2 = Convert.ToDouble(KR2.Text.ToString());
-			KAx_1 = Convert.ToDouble(KAx.Text.ToString());
+			KR_1 = Convert.ToDouble(KR1.Text);
+			KR_2 = Convert.ToDouble(KR2.Text);
+			KAx_1 = Convert.ToDouble(KAx.Text);
 			    
 			// 8. Calculate Cornea toricity		
 			dVal = Math.Abs(Program.DiopterToRadius(KR_1) - Program.DiopterToRadius(KR_2));
