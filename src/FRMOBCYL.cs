@@ -155,7 +155,7 @@ namespace Gelcalc
 			}
 			// Both sections force a sign and two decimals, so 1.5 shows "+1.50" and zero shows
 			// "+0.00".
-			txtSender.Text = orgPower.ToString("+0.00;-0.00");
+			txtSender.Text = orgPower.ToString(Program.nFormat2d);
 		}		// private void txtOrgPower_Leave
 
 		private void txtOrgCyl_Leave(object sender, EventArgs e)
@@ -167,7 +167,7 @@ namespace Gelcalc
 			{
 				orgCyl = Convert.ToDouble(txtSender.Text);
 			}
-			txtSender.Text = orgCyl.ToString("+0.00;-0.00");
+			txtSender.Text = orgCyl.ToString(Program.nFormat2d);
 		}		// private void txtOrgCyl_Leave
 
 		private void txtOrgAxis_Leave(object sender, EventArgs e)
@@ -180,7 +180,7 @@ namespace Gelcalc
 				orgAxis = Convert.ToDouble(txtSender.Text);
 			}
 			// Axes are shown as whole degrees, so 45.6 shows "46".
-			txtSender.Text = orgAxis.ToString("0;-0");
+			txtSender.Text = orgAxis.ToString(Program.nFormatp0);
 		}		// private void txtOrgAxis_Leave
 
 
@@ -193,7 +193,7 @@ namespace Gelcalc
 			{
 				ovrPower = Convert.ToDouble(txtSender.Text);
 			}
-			txtSender.Text = ovrPower.ToString("+0.00;-0.00");
+			txtSender.Text = ovrPower.ToString(Program.nFormat2d);
 		}		// private void txtOvrPower_Leave
 
 		private void txtOvrCyl_Leave(object sender, EventArgs e)
@@ -205,7 +205,7 @@ namespace Gelcalc
 			{
 				ovrCyl = Convert.ToDouble(txtSender.Text);
 			}
-			txtSender.Text = ovrCyl.ToString("+0.00;-0.00");
+			txtSender.Text = ovrCyl.ToString(Program.nFormat2d);
 		}		// private void txtOvrCyl_Leave
 
 		private void txtOvrAxis_Leave(object sender, EventArgs e)
@@ -217,7 +217,7 @@ namespace Gelcalc
 			{
 				ovrAxis = Convert.ToDouble(txtSender.Text);
 			}
-			txtSender.Text = ovrAxis.ToString("0;-0");
+			txtSender.Text = ovrAxis.ToString(Program.nFormatp0);
 		}		// private void txtOvrAxis_Leave
 
 
@@ -316,9 +316,9 @@ namespace Gelcalc
 			compPower = Program.RoundTo(compPower, 0.25);
 			compCyl = Program.RoundTo(compCyl, 0.25);
 
-			txtNewPower.Text = compPower.ToString("+0.00;-0.00");
-			txtNewCyl.Text = compCyl.ToString("+0.00;-0.00");
-			txtNewAxis.Text = compAxis.ToString("0;-0");
+			txtNewPower.Text = compPower.ToString(Program.nFormat2d);
+			txtNewCyl.Text = compCyl.ToString(Program.nFormat2d);
+			txtNewAxis.Text = compAxis.ToString(Program.nFormatp0);
 		}
 
 

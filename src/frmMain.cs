@@ -1610,7 +1610,7 @@ namespace Gelcalc
 						// text. "+0.00;-0.00" always shows a sign: -2 becomes "-2.00", 1.5 becomes
 						// "+1.50" and 0 becomes "+0.00".
 						double nval = Convert.ToDouble(tb.Text);
-						tb.Text = nval.ToString("+0.00;-0.00");
+						tb.Text = nval.ToString(Program.nFormat2d);
 					}
 		}
 		
@@ -2043,24 +2043,24 @@ namespace Gelcalc
 						{
 							// Boxes are matched by Name, so renaming a K box stops its side box
 							// from updating.
-							case "TXTKR1RT" : txtKRDiop1RT.Text = nval.ToString("0.00;-0.00"); break;
-							case "TXTKR2RT" : txtKRDiop2RT.Text = nval.ToString("0.00;-0.00"); break;
-							case "TXTKR1LT" : txtKRDiop1LT.Text = nval.ToString("0.00;-0.00"); break;
-							case "TXTKR2LT" : txtKRDiop2LT.Text = nval.ToString("0.00;-0.00"); break;
+							case "TXTKR1RT" : txtKRDiop1RT.Text = nval.ToString(Program.nFormat); break;
+							case "TXTKR2RT" : txtKRDiop2RT.Text = nval.ToString(Program.nFormat); break;
+							case "TXTKR1LT" : txtKRDiop1LT.Text = nval.ToString(Program.nFormat); break;
+							case "TXTKR2LT" : txtKRDiop2LT.Text = nval.ToString(Program.nFormat); break;
 						}
-						tb.Text = Program.DiopterToRadius(nval).ToString("0.00;-0.00");				
+						tb.Text = Program.DiopterToRadius(nval).ToString(Program.nFormat);				
 					}
 				else
 					{
 						// 3. Else show in Dioptres
 						switch (tb.Name.ToUpper())
 						{
-							case "TXTKR1RT" : txtKRDiop1RT.Text = Program.DiopterToRadius(nval).ToString("0.00;-0.00"); break;
-							case "TXTKR2RT" : txtKRDiop2RT.Text = Program.DiopterToRadius(nval).ToString("0.00;-0.00"); break;
-							case "TXTKR1LT" : txtKRDiop1LT.Text = Program.DiopterToRadius(nval).ToString("0.00;-0.00"); break;
-							case "TXTKR2LT" : txtKRDiop2LT.Text = Program.DiopterToRadius(nval).ToString("0.00;-0.00"); break;
+							case "TXTKR1RT" : txtKRDiop1RT.Text = Program.DiopterToRadius(nval).ToString(Program.nFormat); break;
+							case "TXTKR2RT" : txtKRDiop2RT.Text = Program.DiopterToRadius(nval).ToString(Program.nFormat); break;
+							case "TXTKR1LT" : txtKRDiop1LT.Text = Program.DiopterToRadius(nval).ToString(Program.nFormat); break;
+							case "TXTKR2LT" : txtKRDiop2LT.Text = Program.DiopterToRadius(nval).ToString(Program.nFormat); break;
 						}
-						tb.Text = nval.ToString("0.00;-0.00");	
+						tb.Text = nval.ToString(Program.nFormat);	
 					}
 		}
 
@@ -2593,11 +2593,11 @@ namespace Gelcalc
 												Program.TransposeLens(ref curSphere, ref curCyl, ref curAx);
 
 												// G. Reset TextBoxes to show transposed values correctly formatted
-												txtRx1RT.Text = curSphere.ToString("+0.00;-0.00");
-												txtCylRT.Text = curCyl.ToString("+0.00;-0.00");
+												txtRx1RT.Text = curSphere.ToString(Program.nFormat2d);
+												txtCylRT.Text = curCyl.ToString(Program.nFormat2d);
 												// The axis is written in whole degrees, so 92.6
 												// shows as 93.
-												txtAxRT.Text = curAx.ToString("0;-0");
+												txtAxRT.Text = curAx.ToString(Program.nFormatp0);
 												// This repaints the rewritten boxes at once. It also
 												// lets any queued input be processed.
 												System.Windows.Forms.Application.DoEvents();
@@ -2664,9 +2664,9 @@ namespace Gelcalc
 												Program.TransposeLens(ref curSphere, ref curCyl, ref curAx);
 
 												// G. Reset TextBoxes to show transposed values correctly formatted
-												txtRx1LT.Text = curSphere.ToString("+0.00;-0.00");
-												txtCylLT.Text = curCyl.ToString("+0.00;-0.00");
-												txtAxLT.Text = curAx.ToString("0;-0");
+												txtRx1LT.Text = curSphere.ToString(Program.nFormat2d);
+												txtCylLT.Text = curCyl.ToString(Program.nFormat2d);
+												txtAxLT.Text = curAx.ToString(Program.nFormatp0);
 												System.Windows.Forms.Application.DoEvents();
 											}
 								}				
@@ -2860,14 +2860,14 @@ namespace Gelcalc
 					if (CalcSoftEye(txtRx1RT, txtCylRT, txtAxRT, txtKR1RT, txtKR2RT, txtKAxRT, this.cmbMaterialRT.SelectedIndex, ref BC_Calc, ref Dia_Calc, ref SphereRx, ref CylRx, ref Axis))
 						{
 							// B. Display Base Curve and Diameter
-							txtBCRT.Text = BC_Calc.ToString("0.00;-0.00");
-							txtDiaRT.Text = Dia_Calc.ToString("0.00;-0.00");
+							txtBCRT.Text = BC_Calc.ToString(Program.nFormat);
+							txtDiaRT.Text = Dia_Calc.ToString(Program.nFormat);
 							
 							// C. Prepare display of Lens power in a certain format
-							RxCalc = SphereRx.ToString("+0.00;-0.00");
+							RxCalc = SphereRx.ToString(Program.nFormat2d);
 							// The cylinder and axis part is shown only when the rounded cylinder
 							// is non-zero. A cylinder that rounds to 0 gives a sphere-only power.
-							if (CylRx != 0) RxCalc = RxCalc + " / " + CylRx.ToString("+0.00;-0.00") + " x " + Axis.ToString("0;-0");
+							if (CylRx != 0) RxCalc = RxCalc + " / " + CylRx.ToString(Program.nFormat2d) + " x " + Axis.ToString(Program.nFormatp0);
 							
 							// D. Display Lens Power
 							txtPowerRT.Text = RxCalc;
@@ -2887,12 +2887,12 @@ namespace Gelcalc
 					if (CalcSoftEye(txtRx1LT, txtCylLT, txtAxLT, txtKR1LT, txtKR2LT, txtKAxLT, this.cmbMaterialLT.SelectedIndex, ref BC_Calc, ref Dia_CalcLT, ref SphereRx, ref CylRx, ref Axis))
 						{
 							// B. Display Base Curve and Diameter
-							txtBCLT.Text = BC_Calc.ToString("0.00;-0.00");
-							txtDiaLT.Text = Dia_CalcLT.ToString("0.00;-0.00");
+							txtBCLT.Text = BC_Calc.ToString(Program.nFormat);
+							txtDiaLT.Text = Dia_CalcLT.ToString(Program.nFormat);
 							
 							// C. Prepare display of Lens power in a certain format
-							RxCalc = SphereRx.ToString("+0.00;-0.00");
-							if (CylRx != 0) RxCalc = RxCalc + " / " + CylRx.ToString("+0.00;-0.00") + " x " + Axis.ToString("0;-0");
+							RxCalc = SphereRx.ToString(Program.nFormat2d);
+							if (CylRx != 0) RxCalc = RxCalc + " / " + CylRx.ToString(Program.nFormat2d) + " x " + Axis.ToString(Program.nFormatp0);
 							
 							// D. Display Lens Power
 							txtPowerLT.Text = RxCalc;
@@ -2908,10 +2908,10 @@ namespace Gelcalc
 					if (Dia_Calc > Dia_CalcLT) Dia_CalcLT = Dia_Calc; else Dia_Calc = Dia_CalcLT;		
 					
 					// Display Diameters
-					txtDiaRT.Text = Dia_Calc.ToString("0.00;-0.00");
+					txtDiaRT.Text = Dia_Calc.ToString(Program.nFormat);
 					// Example: 14.3 on the right and 14.8 on the left are both shown as 14.8. A
 					// single checked eye keeps its own value.
-					txtDiaLT.Text = Dia_CalcLT.ToString("0.00;-0.00");
+					txtDiaLT.Text = Dia_CalcLT.ToString(Program.nFormat);
 				}
 				
 				// 5. Success
@@ -3167,21 +3167,21 @@ namespace Gelcalc
 						{
 							
 							// B. Display Base Curves / Diameters
-							RxCalc = BC1_Calc.ToString("0.00;-0.00");
+							RxCalc = BC1_Calc.ToString(Program.nFormat);
 							// BC_2 is set only on the complex path, so simple lenses show a single
 							// base curve even when is_Toric is true.
-							if (is_Toric && (BC2_Calc != 0)) RxCalc = RxCalc + " / " + BC2_Calc.ToString("0.00;-0.00");
+							if (is_Toric && (BC2_Calc != 0)) RxCalc = RxCalc + " / " + BC2_Calc.ToString(Program.nFormat);
 							txtBCRT.Text = RxCalc;
-							txtDiaRT.Text = Dia_Calc.ToString("0.00;-0.00");
+							txtDiaRT.Text = Dia_Calc.ToString(Program.nFormat);
 							
 							// C. Prepare display of Lens power in a certain format
-							RxCalc = SphereRx.ToString("+0.00;-0.00");
+							RxCalc = SphereRx.ToString(Program.nFormat2d);
 							if (is_Toric) 
 							{
-								if (CylRx != 0) RxCalc = RxCalc + " / " + CylRx.ToString("+0.00;-0.00");
+								if (CylRx != 0) RxCalc = RxCalc + " / " + CylRx.ToString(Program.nFormat2d);
 								// The axis is left out when it is 0, which the complex path always
 								// sets.
-								if (Axis != 0) RxCalc = RxCalc + " x " + Axis.ToString("0;-0");
+								if (Axis != 0) RxCalc = RxCalc + " x " + Axis.ToString(Program.nFormatp0);
 							}
 							
 							// D. Display Lens Power
@@ -3201,19 +3201,19 @@ namespace Gelcalc
 						{
 							
 							// B. Display Base Curves / Diameters
-							RxCalc = BC1_Calc.ToString("0.00;-0.00");
-							if (is_Toric && (BC2_Calc != 0)) RxCalc = RxCalc + " / " + BC2_Calc.ToString("0.00;-0.00");
+							RxCalc = BC1_Calc.ToString(Program.nFormat);
+							if (is_Toric && (BC2_Calc != 0)) RxCalc = RxCalc + " / " + BC2_Calc.ToString(Program.nFormat);
 							txtBCLT.Text = RxCalc;
 							// Unlike soft lenses, RGP diameters are not matched between the two
 							// eyes.
-							txtDiaLT.Text = Dia_Calc.ToString("0.00;-0.00");
+							txtDiaLT.Text = Dia_Calc.ToString(Program.nFormat);
 							
 							// C. Prepare display of Lens power in a certain format
-							RxCalc = SphereRx.ToString("+0.00;-0.00");
+							RxCalc = SphereRx.ToString(Program.nFormat2d);
 					        if (is_Toric) 
 							{
-								if (CylRx != 0) RxCalc = RxCalc + " / " + CylRx.ToString("+0.00;-0.00");
-								if (Axis != 0) RxCalc = RxCalc + " x " + Axis.ToString("0;-0");
+								if (CylRx != 0) RxCalc = RxCalc + " / " + CylRx.ToString(Program.nFormat2d);
+								if (Axis != 0) RxCalc = RxCalc + " x " + Axis.ToString(Program.nFormatp0);
 							}
 
 							// D. Display Lens Power
